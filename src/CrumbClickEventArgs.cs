@@ -1,0 +1,34 @@
+using System;
+
+namespace BreadCrumbButtonsTest
+{
+    public class CrumbClickEventArgs : EventArgs
+    {
+        public int Index { get; private set; }
+        internal Crumb Sender { get; private set; }
+        public bool CheckedBefore { get; private set; }
+        public bool CheckedAfter { get; set; }
+        public bool ChecksOnClick { get; set; }
+        internal CrumbClickEventArgs(int index, bool checkd, bool checksonclick, Crumb sender)
+        {
+            Index = index;
+            Sender = sender;
+            // The assignment stores ChecksOnClick and also chooses the branch.
+            if ((ChecksOnClick = checksonclick))
+            {
+                CheckedBefore = checkd;
+                // A checking click proposes the opposite of the current state; handlers may
+                // overwrite CheckedAfter.
+                CheckedAfter = !checkd;
+            }
+            else
+            {
+                CheckedBefore = checkd;
+                // Without check-on-click the state stays unchanged unless a handler sets
+                // CheckedAfter.
+                CheckedAfter = checkd;
+            }
+
+        }
+    }
+}
