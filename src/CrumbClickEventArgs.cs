@@ -9,24 +9,24 @@ namespace BreadCrumbButtonsTest
         public bool CheckedBefore { get; private set; }
         public bool CheckedAfter { get; set; }
         public bool ChecksOnClick { get; set; }
-        internal CrumbClickEventArgs(int index, bool checkd, bool checksonclick, Crumb sender)
+        internal CrumbClickEventArgs(int index, bool isChecked, bool checksOnClick, Crumb sender)
         {
             Index = index;
             Sender = sender;
             // The assignment stores ChecksOnClick and also chooses the branch.
-            if ((ChecksOnClick = checksonclick))
+            if ((ChecksOnClick = checksOnClick))
             {
-                CheckedBefore = checkd;
+                CheckedBefore = isChecked;
                 // A checking click proposes the opposite of the current state; handlers may
                 // overwrite CheckedAfter.
-                CheckedAfter = !checkd;
+                CheckedAfter = !isChecked;
             }
             else
             {
-                CheckedBefore = checkd;
+                CheckedBefore = isChecked;
                 // Without check-on-click the state stays unchanged unless a handler sets
                 // CheckedAfter.
-                CheckedAfter = checkd;
+                CheckedAfter = isChecked;
             }
 
         }
