@@ -13,8 +13,8 @@ namespace BreadCrumbButtonsTest
         {
             Index = index;
             Sender = sender;
-            // The assignment stores ChecksOnClick and also chooses the branch.
-            if ((ChecksOnClick = checksOnClick))
+            ChecksOnClick = checksOnClick;
+            if (checksOnClick)
             {
                 CheckedBefore = isChecked;
                 // A checking click proposes the opposite of the current state; handlers may
